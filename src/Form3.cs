@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Resources;
 using System.IO.Compression;
 using System.Windows.Forms;
@@ -8,6 +10,250 @@ namespace 多窗口1
 {
     public partial class Form3 : Form
     {
+        public Form3()
+        {
+            InitializeComponent();
+        }
+        // Panels shown one at a time by listBox4, and their titles in the same order.
+        int de = 12;
+        GroupBox[] td = new GroupBox[12];
+        string[] tdstr = { "MOD说明", "赞助商", "农场作物", "电氧水", "水泥厂", "金属厂", "贵金属厂", "食品公司", "电子厂", "零件厂", "塑料厂", "燃料厂" };
+        string[] wenben = { "名称", "说明", "产量", "消耗", "百科说明", "外观" };
+        string[] jianzhuxiaohao = { "水泥", "金属", "稀金", "食物", "电子", "零件", "塑料", "燃料" };
+        // Parallel to xiaohaoduiy; entries 8 to 10 are the utilities of ddianyanshui.
+        string[] weihuxiaohao = { "水泥", "金属", "稀金", "食物", "电子", "零件", "塑料", "燃料", "电", "氧", "水" };
+        string[] xiaohaoduiy = { "Concrete", "Metals", "PreciousMetals", "Food", "Electronics", "MachineParts", "Polymers", "Fuel", "electricity", "air", "water" };
+        string[] jianzhufenlei = { "基础设施", "电力", "生产" };
+        string[] jianzhufenlei2 = { "Infrastructure", "Power", "Production" };
+        string[] duikouzhuanye = { "科学家", "工程师", "安保", "地质学家", "植物学家", "医生" };
+        string[] duikouzhuanye2 = { "scientist", "engineer", "security", "geologist", "botanist", "medic" };
+        struct zhimingtezhi
+        {
+            public string zhongwen;
+            public string yinwen;
+        }
+        zhimingtezhi[] zhimingtezhiaaa = new zhimingtezhi[17];
+        struct shiti
+        {
+            public string mingcheng;
+            public string tubiao;
+            public string jianzhushiti;
+            public string baiketup;
+        }
+        shiti[] jianzhushiti = new shiti[3];
+        /// <summary>
+        /// A bonus attribute of the sponsor: its name, the script key it is written under, the
+        /// amount added, whether the suggestion adds it (te) and the suggested amount.
+        /// </summary>
+        struct shuxing
+        {
+            public string ming;
+            public string yinwen;
+            public int amount;
+            public bool te;
+            public int Mamount;
+        }
+        shuxing[] shuxingaaa = new shuxing[5];
+        struct zuowutup
+        {
+            public string ming;
+            public string tup;
+        }
+        zuowutup[] zuowutupaaa = new zuowutup[3];
+        private void dingyishiti()
+        {
+            jianzhushiti[0].mingcheng = "聚合物厂";
+            jianzhushiti[0].tubiao = "UI/Icons/Buildings/polymer_factory.tga";
+            jianzhushiti[0].jianzhushiti = "PolymerPlant";
+            jianzhushiti[0].baiketup = "UI/Encyclopedia/PolymerPlant.tga";
+            jianzhushiti[1].mingcheng = "电子厂";
+            jianzhushiti[1].tubiao = "UI/Icons/Buildings/electronics_factory.tga";
+            jianzhushiti[1].jianzhushiti = "ElectronicsFactory";
+            jianzhushiti[1].baiketup = "UI/Encyclopedia/ElectronicsFactory.tga";
+            jianzhushiti[2].mingcheng = "零件厂";
+            jianzhushiti[2].tubiao = "UI/Icons/Buildings/machine_parts_factory.tga";
+            jianzhushiti[2].jianzhushiti = "MachinePartsFactory";
+            jianzhushiti[2].baiketup = "UI/Encyclopedia/MachinePartsFactory.tga";
+        }
+        private void dingyishuxing()
+        {
+            shuxingaaa[0].ming = "每项科技奖励资金";
+            shuxingaaa[0].yinwen = "funding_per_tech";
+            shuxingaaa[0].te = true;
+            shuxingaaa[0].Mamount = 100;
+            shuxingaaa[1].ming = "每个突破奖励资金";
+            shuxingaaa[1].yinwen = "funding_per_breakthrough";
+            shuxingaaa[1].te = true;
+            shuxingaaa[1].Mamount = 300;
+            shuxingaaa[2].ming = "每日研究点数";
+            shuxingaaa[2].yinwen = "research_points";
+            shuxingaaa[2].te = true;
+            shuxingaaa[2].Mamount = 1000;
+            shuxingaaa[3].ming = "申请者价格";
+            shuxingaaa[3].yinwen = "applicants_price";
+            shuxingaaa[3].Mamount = 0;
+            shuxingaaa[4].ming = "初始解锁科技";
+            shuxingaaa[4].yinwen = "initial_techs_unlocked";
+            shuxingaaa[4].Mamount = 3;
+        }
+        private void dingyizuowutup()
+        {
+            zuowutupaaa[0].ming = "玉米";
+            zuowutupaaa[0].tup = "UI/Icons/Crops/corn.tga";
+            zuowutupaaa[1].ming = "土豆";
+            zuowutupaaa[1].tup = "UI/Icons/Crops/potato.tga";
+            zuowutupaaa[2].ming = "小麦";
+            zuowutupaaa[2].tup = "UI/Icons/Crops/wheat.tga";
+        }
+        private void jianyizuowu()
+        {
+            textBox119.Text = "玉米";
+            textBox120.Text = "这是玉米";
+            textBox121.Text = "10";
+            textBox122.Text = "5";
+            textBox123.Text = "2";
+            textBox124.Text = "1";
+            textBox126.Text = "-2";
+            comboBox84.SelectedIndex = 0;
+            comboBox85.SelectedIndex = 0;
+        }
+        private void button8_Click(object sender, EventArgs e)
+        {
+            jianyizuowu();
+        }
+        private void button9_Click(object sender, EventArgs e)
+        {
+            jianyishuini();
+        }
+        private void button10_Click(object sender, EventArgs e)
+        {
+            jianyijinshu();
+        }
+        private void button11_Click(object sender, EventArgs e)
+        {
+            jianyiguijinshu();
+        }
+        private void button12_Click(object sender, EventArgs e)
+        {
+            jianyishiwu();
+        }
+        private void button13_Click(object sender, EventArgs e)
+        {
+            jianyidianzi();
+        }
+        private void button14_Click(object sender, EventArgs e)
+        {
+            jianyilingjian();
+        }
+        private void button15_Click(object sender, EventArgs e)
+        {
+            jianyisuliao();
+        }
+        private void button16_Click(object sender, EventArgs e)
+        {
+            jianyiranliao();
+        }
+        /// <summary>
+        /// 生成MOD: writes metadata.lua and items.lua into textBox127's folder, under the mod's
+        /// name, and saves that folder for the next start. Nothing is written when
+        /// jianchashuidian finds a wrong output.
+        /// </summary>
+        private void button5_Click(object sender, EventArgs e)
+        {
+            if (!jianchashuidian())
+            {
+                return;
+            }
+            // An empty textBox127 leaves a relative path, so the mod goes into the working
+            // directory.
+            string lujing = Path.Combine(textBox127.Text, textBox1.Text);
+            Directory.CreateDirectory(lujing);
+            string metadata = "return PlaceObj('ModDef', {" + "\r\n" +
+                "'title', \"" + textBox1.Text + "\"," + "\r\n" +
+                "'description', \"" + textBox2.Text + "\"," + "\r\n" +
+                "'id', \"" + textBox1.Text + "\"," + "\r\n" +
+                "'author', \"" + textBox3.Text + "\"," + "\r\n" +
+                "'version', 1," + "\r\n" +
+                "})" + "\r\n";
+            File.WriteAllText(Path.Combine(lujing, "metadata.lua"), metadata);
+            string items = "return {" + "\r\n" + shengchengzanzhushang() + shengchengshuidianqi() + shengchengzuowu() + shengchengziyuan() + "}" + "\r\n";
+            File.WriteAllText(Path.Combine(lujing, "items.lua"), items);
+            File.WriteAllText("MOD路径", textBox127.Text);
+            if (checkBox2.Checked)
+            {
+                Process.Start("explorer.exe", "\"" + lujing + "\"");
+            }
+            if (checkBox1.Checked)
+            {
+                Close();
+            }
+        }
+        /// <summary>
+        /// Text that is not a number counts as 0, and negatives are raised to 0.
+        /// </summary>
+        double feifu(string aaa)
+        {
+            double d = 0;
+            double.TryParse(aaa, out d);
+            if (d < 0) d = 0;
+            return d;
+        }
+        /// <summary>
+        /// The sponsor block, written when its name is filled. The rocket price is entered in
+        /// millions. The trait is left out at index 0 (无), and only attributes whose amount is not
+        /// 0 are written.
+        /// </summary>
+        string shengchengzanzhushang()
+        {
+            if (textBox4.Text == string.Empty)
+            {
+                return null;
+            }
+            string backstr = "PlaceObj('ModItemMissionSponsor', {" + "\r\n";
+            backstr = backstr + "'name', \"" + textBox4.Text + "\"," + "\r\n";
+            backstr = backstr + "'display_name', T{ 508391762402, --[[ModItemMissionSponsor " + textBox4.Text + " display_name]] \"" + textBox4.Text + "\"}," + "\r\n";
+            backstr = backstr + "'funding', " + feifu(textBox5.Text).ToString() + "," + "\r\n";
+            backstr = backstr + "'cargo', " + feifu(textBox6.Text).ToString() + "," + "\r\n";
+            backstr = backstr + "'initial_rockets', " + feifu(textBox7.Text).ToString() + "," + "\r\n";
+            backstr = backstr + "'rocket_price', " + (feifu(textBox8.Text) * 1000000).ToString() + "," + "\r\n";
+            if (comboBox1.SelectedIndex > 0)
+            {
+                backstr = backstr + "'trait', \"" + zhimingtezhiaaa[comboBox1.SelectedIndex].yinwen + "\"," + "\r\n";
+            }
+            for (int a = 0; a < shuxingaaa.Length; a++)
+            {
+                if (shuxingaaa[a].amount != 0)
+                {
+                    backstr = backstr + "'" + shuxingaaa[a].yinwen + "', " + shuxingaaa[a].amount.ToString() + "," + "\r\n";
+                }
+            }
+            return backstr + "})," + "\r\n";
+        }
+        /// <summary>
+        /// The farm crop block, written when its name is filled. Yield, water and oxygen are scaled
+        /// by 1000; the soil change may be negative.
+        /// </summary>
+        string shengchengzuowu()
+        {
+            if (textBox119.Text == string.Empty)
+            {
+                return null;
+            }
+            double turang = 0;
+            double.TryParse(textBox126.Text, out turang);
+            string backstr = "PlaceObj('ModItemCrop', {" + "\r\n";
+            backstr = backstr + "'name', \"" + textBox119.Text + "\"," + "\r\n";
+            backstr = backstr + "'display_name', T{ 508391762403, --[[ModItemCrop " + textBox119.Text + " display_name]] \"" + textBox119.Text + "\"}," + "\r\n";
+            backstr = backstr + "'description', T{ 508391762404, --[[ModItemCrop " + textBox119.Text + " description]] \"" + textBox120.Text + "\"}," + "\r\n";
+            backstr = backstr + "'icon', \"" + zuowutupaaa[comboBox84.SelectedIndex].tup + "\"," + "\r\n";
+            backstr = backstr + "'FarmClass', \"" + comboBox85.Text.Split(':')[1] + "\"," + "\r\n";
+            backstr = backstr + "'ResourceAmount', " + (feifu(textBox121.Text) * 1000).ToString() + "," + "\r\n";
+            backstr = backstr + "'GrowthTime', " + feifu(textBox122.Text).ToString() + "," + "\r\n";
+            backstr = backstr + "'WaterDemand', " + (feifu(textBox123.Text) * 1000).ToString() + "," + "\r\n";
+            backstr = backstr + "'OxygenProduction', " + (feifu(textBox124.Text) * 1000).ToString() + "," + "\r\n";
+            backstr = backstr + "'SoilEffect', " + turang.ToString() + "," + "\r\n";
+            return backstr + "})," + "\r\n";
+        }
         /// <summary>
         /// Fills trait entries 0–16, so zhimingtezhiaaa must have at least 17 elements. Assignment
         /// order is irrelevant because each index is set exactly once. Index 0 carries "无" in both

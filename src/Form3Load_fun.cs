@@ -687,14 +687,21 @@ namespace 多窗口1
             }
         }
         /// <summary>
-        /// Recovers the name as the text before the first ':' and puts it back in the available
-        /// list.
+        /// Recovers the name as the text before the first ':', puts it back in the available
+        /// list and resets its amount to 0, so it is no longer written.
         /// </summary>
         void shuxingyishu(string aaa)
         {
             listBox1.Items.Remove(aaa);
             string[] bbb = aaa.Split(new char[] { ':' });
             listBox2.Items.Add(bbb[0]);
+            for (int a = 0; a < shuxingaaa.Length; a++)
+            {
+                if (shuxingaaa[a].ming == bbb[0])
+                {
+                    shuxingaaa[a].amount = 0;
+                }
+            }
         }
         private void listBox1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
