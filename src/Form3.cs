@@ -584,7 +584,7 @@ chanliang + //日产量
 "\t'require_prefab', true," + Environment.NewLine +
 "\t'dome_required', true," + Environment.NewLine +
 "\t'display_name', T{ 718959037775, --[[ModItemBuildingTemplate 0MFactory1 display_name]] \"<color 0 255 0>"+aaa[1] + "</color>\"}," + Environment.NewLine +
-"\t'display_name_pl', T{ 428708491940, --[[ModItemBuildingTemplate 0MFactory1 display_name_pl]] \"" + aaa[1] + ",\"}," + Environment.NewLine +
+"\t'display_name_pl', T{ 428708491940, --[[ModItemBuildingTemplate 0MFactory1 display_name_pl]] \"" + aaa[1] + "\"}," + Environment.NewLine +
 "\t'description', T{ 961957954096, --[[ModItemBuildingTemplate 0MFactory1 description]] \"" + aaa[2] + "\"}," + Environment.NewLine +
 "\t'build_category',\""+jianzhufenlei3(aaa[7]) + "\"," + Environment.NewLine +
 "\t'build_pos', -1," + Environment.NewLine +

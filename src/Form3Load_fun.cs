@@ -639,7 +639,6 @@ namespace 多窗口1
             if (listBox2.SelectedIndex >= 0)
             {
                 // The caption and default come from listBox2.Text, and cancelling changes nothing.
-                // A confirmed but unparsable entry still adds the trait with 0.
                 shujutianrutishikuang aaa = new shujutianrutishikuang(listBox2.Text, morenshu(listBox2.Text));
                 aaa.ShowDialog();
                 if (aaa.result)

@@ -24,10 +24,12 @@ namespace 多窗口1
 
         private void querDing_Click(object sender, EventArgs e)
         {
+            // Input that is not a whole number keeps the dialog open, so it can be mended or cancelled.
+            if (!int.TryParse(shuzhitxt.Text, out shuzhi))
+            {
+                return;
+            }
             result = true;
-            // Input that is not a whole number still confirms the dialog. result stays true and
-            // TryParse leaves shuzhi at 0.
-            int.TryParse(shuzhitxt.Text, out shuzhi);
             this.Close();
         }
 

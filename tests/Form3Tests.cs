@@ -36,6 +36,7 @@ namespace 多窗口1.Tests
                     {
                         Get<TextBox>(d, "shuzhitxt").Text = shuru;
                         Get<Button>(d, "querDing").PerformClick();
+                        d.Close();
                     }
                     else
                     {
@@ -213,6 +214,8 @@ namespace 多窗口1.Tests
             C<TextBox>("textBox127").Text = mulu;
             C<TextBox>("textBox1").Text = "m";
             C<TextBox>("textBox4").Text = "s";
+            DoubleClick("listBox2", "申请者价格");
+            shuru = "七";
             DoubleClick("listBox2", "申请者价格");
             Assert.Empty(C<ListBox>("listBox1").Items);
             shuru = "7";
