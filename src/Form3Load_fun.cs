@@ -61,25 +61,25 @@ namespace 多窗口1
             #region 路径
             // Relative path, so the file is read from and created in the current working
             // directory.
-            string paath = "MOD路径";
-            if (!File.Exists(paath))
+            string lujingwenjian = "MOD路径";
+            if (!File.Exists(lujingwenjian))
             {
                 // A missing file is created, then reopened with Truncate to write the default
                 // folder. Later runs read it back instead.
-                FileStream ffff = new FileStream(paath, FileMode.Create, FileAccess.Write);
-                ffff.Close();
-                FileStream ffff111 = File.Open(paath, FileMode.Truncate, FileAccess.ReadWrite, FileShare.Read);
-                StreamWriter swffff111 = new StreamWriter(ffff111);
-                swffff111.WriteLine("C:\\Users\\Administrator\\AppData\\Roaming\\Surviving Mars\\Mods");
-                swffff111.Close();
-                ffff111.Close();
+                FileStream chuangjian = new FileStream(lujingwenjian, FileMode.Create, FileAccess.Write);
+                chuangjian.Close();
+                FileStream wenjianliu = File.Open(lujingwenjian, FileMode.Truncate, FileAccess.ReadWrite, FileShare.Read);
+                StreamWriter xieruqi = new StreamWriter(wenjianliu);
+                xieruqi.WriteLine("C:\\Users\\Administrator\\AppData\\Roaming\\Surviving Mars\\Mods");
+                xieruqi.Close();
+                wenjianliu.Close();
                 textBox127.Text = "C:\\Users\\Administrator\\AppData\\Roaming\\Surviving Mars\\Mods";
             }
             else
             {
                 // Trim removes the line break that WriteLine added, plus any surrounding
                 // whitespace.
-                textBox127.Text = File.ReadAllText(paath).Trim();
+                textBox127.Text = File.ReadAllText(lujingwenjian).Trim();
             }
 
             #endregion
