@@ -310,8 +310,7 @@ namespace 多窗口1
             // Only the entries at index 1 and 2 are offered, so jianzhushiti needs at least three
             // elements or this throws IndexOutOfRangeException. The suggestion methods pick from
             // these two items, so SelectedIndex 0 means jianzhushiti[1].
-            string[] jianzhushitimingshuchu = { jianzhushititiming[1], jianzhushititiming[2] };
-            return jianzhushitimingshuchu;
+            return new string[] { jianzhushititiming[1], jianzhushititiming[2] };
         }
         //资源部分排号
         private void ziyuan()
@@ -569,7 +568,7 @@ namespace 多窗口1
             // nothing, so an unmatched entity drops its three lines and an unmatched category or
             // specialist gives an empty quoted value. Storage, build points, power, worker count
             // and shifts are the same for every factory.
-            string fanhuizhi = " PlaceObj('ModItemBuildingTemplate', {" + Environment.NewLine +
+            return " PlaceObj('ModItemBuildingTemplate', {" + Environment.NewLine +
 "   'name', \""+aaa[0]+ "ASWQA006\"," + Environment.NewLine +
 "\t'template_class', \"MachinePartsFactory\"," + Environment.NewLine +
 "\t'resource_produced1', \""+cailiaoleixing(aaa[21]) + "\"," + Environment.NewLine +
@@ -599,7 +598,6 @@ chanliang + //日产量
 "\t'max_workers', 3," + Environment.NewLine +
 "\t'specialist', \""+duiyouzhuanye(aaa[8]) + "\"," + Environment.NewLine +
 "})," + Environment.NewLine;
-            return fanhuizhi;
         }
         /// <summary>
         /// A factory is written only when its name box is non-empty. Its other fields are not
@@ -660,8 +658,7 @@ chanliang + //日产量
             aaa[19] = comboBox36.Text;
             aaa[20] = textBox59.Text;
             aaa[21] = "水泥";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini. Only the controls, the name prefix and the produced resource
@@ -692,8 +689,7 @@ chanliang + //日产量
             aaa[19] = comboBox44.Text;
             aaa[20] = textBox69.Text;
             aaa[21] = "金属";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini, for the third panel.
@@ -723,8 +719,7 @@ chanliang + //日产量
             aaa[19] = comboBox52.Text;
             aaa[20] = textBox79.Text;
             aaa[21] = "稀金";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Fills the cement panel with suggested values. The indices select items from the lists
@@ -953,8 +948,7 @@ chanliang + //日产量
             aaa[19] = comboBox60.Text;
             aaa[20] = textBox89.Text;
             aaa[21] = "食物";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini, for the fifth panel.
@@ -984,8 +978,7 @@ chanliang + //日产量
             aaa[19] = comboBox68.Text;
             aaa[20] = textBox99.Text;
             aaa[21] = "电子";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini, for the sixth panel.
@@ -1015,8 +1008,7 @@ chanliang + //日产量
             aaa[19] = comboBox76.Text;
             aaa[20] = textBox109.Text;
             aaa[21] = "零件";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini, for the seventh panel. It is gated on textBox58 in
@@ -1047,8 +1039,7 @@ chanliang + //日产量
             aaa[19] = comboBox28.Text;
             aaa[20] = textBox49.Text;
             aaa[21] = "塑料";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
         /// <summary>
         /// Same layout as shuini, for the eighth panel. It is gated on textBox39 in
@@ -1079,8 +1070,7 @@ chanliang + //日产量
             aaa[19] = comboBox27.Text;
             aaa[20] = textBox48.Text;
             aaa[21] = "燃料";
-            string fanhuizhi = ziyuan(aaa);
-            return fanhuizhi;
+            return ziyuan(aaa);
         }
     }
 }

@@ -667,21 +667,20 @@ namespace 多窗口1
         /// as "name:+0". The name moves from the available list to the added list, and its amount
         /// is stored.
         /// </summary>
-        void tianjiashuxing(string aa, int bb)
+        void tianjiashuxing(string ming, int shuzhi)
         {
-            string aaa = aa;
-            string bbb = ":+";
-            if (bb < 0)
+            string fenge = ":+";
+            if (shuzhi < 0)
             {
-                bbb = ":";
+                fenge = ":";
             }
-            listBox1.Items.Add(aaa + bbb + bb.ToString());
-            listBox2.Items.Remove(aa);
+            listBox1.Items.Add(ming + fenge + shuzhi.ToString());
+            listBox2.Items.Remove(ming);
             for (int a = 0; a < shuxingaaa.Length; a++)
             {
-                if (shuxingaaa[a].ming == aaa)
+                if (shuxingaaa[a].ming == ming)
                 {
-                    shuxingaaa[a].amount = bb;
+                    shuxingaaa[a].amount = shuzhi;
                 }
             }
         }
