@@ -20,9 +20,9 @@ namespace 多窗口1
         string[] tdstr = { "MOD说明", "赞助商", "农场作物", "电氧水", "水泥厂", "金属厂", "贵金属厂", "食品公司", "电子厂", "零件厂", "塑料厂", "燃料厂" };
         string[] wenben = { "名称", "说明", "产量", "消耗", "百科说明", "外观" };
         string[] jianzhuxiaohao = { "水泥", "金属", "稀金", "食物", "电子", "零件", "塑料", "燃料" };
-        // Parallel to xiaohaoduiy; entries 8 to 10 are the utilities of ddianyanshui.
+        // Parallel to xiaohaoduiying; entries 8 to 10 are the utilities of shidianyanshui.
         string[] weihuxiaohao = { "水泥", "金属", "稀金", "食物", "电子", "零件", "塑料", "燃料", "电", "氧", "水" };
-        string[] xiaohaoduiy = { "Concrete", "Metals", "PreciousMetals", "Food", "Electronics", "MachineParts", "Polymers", "Fuel", "electricity", "air", "water" };
+        string[] xiaohaoduiying = { "Concrete", "Metals", "PreciousMetals", "Food", "Electronics", "MachineParts", "Polymers", "Fuel", "electricity", "air", "water" };
         string[] jianzhufenlei = { "基础设施", "电力", "生产" };
         string[] jianzhufenlei2 = { "Infrastructure", "Power", "Production" };
         string[] duikouzhuanye = { "科学家", "工程师", "安保", "地质学家", "植物学家", "医生" };
@@ -302,21 +302,21 @@ namespace 多窗口1
         /// </summary>
         private string[] jianzhushitiming()
         {
-            string[] jianzhushititiming = new string[jianzhushiti.Length];
+            string[] mingcheng = new string[jianzhushiti.Length];
             for (int i = 0; i < jianzhushiti.Length; i++)
             {
-                jianzhushititiming[i] = jianzhushiti[i].mingcheng;
+                mingcheng[i] = jianzhushiti[i].mingcheng;
             }
             // Only the entries at index 1 and 2 are offered, so jianzhushiti needs at least three
             // elements or this throws IndexOutOfRangeException. The suggestion methods pick from
             // these two items, so SelectedIndex 0 means jianzhushiti[1].
-            return new string[] { jianzhushititiming[1], jianzhushititiming[2] };
+            return new string[] { mingcheng[1], mingcheng[2] };
         }
         //资源部分排号
         private void ziyuan()
         {
             // Computed once and shared by all eight entity combos.
-            string[] jianzhushititiing = jianzhushitiming();
+            string[] shitiming = jianzhushitiming();
             label37.Text = wenben[0];
             label36.Text = wenben[1];
             label35.Text = wenben[5];
@@ -332,7 +332,7 @@ namespace 多窗口1
             // index 8.
             tianjiaxiaohao(comboBox87, duikouzhuanye);
             tianjiaxiaohao(comboBox86, jianzhufenlei);
-            tianjiaxiaohao(comboBox43, jianzhushititiing);
+            tianjiaxiaohao(comboBox43, shitiming);
             tianjiaxiaohao(comboBox42, jianzhuxiaohao);
             tianjiaxiaohao(comboBox41, jianzhuxiaohao);
             tianjiaxiaohao(comboBox40, jianzhuxiaohao);
@@ -352,7 +352,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox88, jianzhufenlei);
             groupBox27.Text = "建筑消耗";
             groupBox28.Text = "维护消耗";
-            tianjiaxiaohao(comboBox51, jianzhushititiing);
+            tianjiaxiaohao(comboBox51, shitiming);
             tianjiaxiaohao(comboBox50, jianzhuxiaohao);
             tianjiaxiaohao(comboBox49, jianzhuxiaohao);
             tianjiaxiaohao(comboBox48, jianzhuxiaohao);
@@ -372,7 +372,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox91, duikouzhuanye);
             groupBox29.Text = "建筑消耗";
             groupBox30.Text = "维护消耗";
-            tianjiaxiaohao(comboBox59, jianzhushititiing);
+            tianjiaxiaohao(comboBox59, shitiming);
             tianjiaxiaohao(comboBox58, jianzhuxiaohao);
             tianjiaxiaohao(comboBox57, jianzhuxiaohao);
             tianjiaxiaohao(comboBox56, jianzhuxiaohao);
@@ -392,7 +392,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox93, duikouzhuanye);
             groupBox31.Text = "建筑消耗";
             groupBox32.Text = "维护消耗";
-            tianjiaxiaohao(comboBox67, jianzhushititiing);
+            tianjiaxiaohao(comboBox67, shitiming);
             tianjiaxiaohao(comboBox66, jianzhuxiaohao);
             tianjiaxiaohao(comboBox65, jianzhuxiaohao);
             tianjiaxiaohao(comboBox64, jianzhuxiaohao);
@@ -412,7 +412,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox95, duikouzhuanye);
             groupBox33.Text = "建筑消耗";
             groupBox34.Text = "维护消耗";
-            tianjiaxiaohao(comboBox75, jianzhushititiing);
+            tianjiaxiaohao(comboBox75, shitiming);
             tianjiaxiaohao(comboBox74, jianzhuxiaohao);
             tianjiaxiaohao(comboBox73, jianzhuxiaohao);
             tianjiaxiaohao(comboBox72, jianzhuxiaohao);
@@ -432,7 +432,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox97, duikouzhuanye);
             groupBox35.Text = "建筑消耗";
             groupBox36.Text = "维护消耗";
-            tianjiaxiaohao(comboBox83, jianzhushititiing);
+            tianjiaxiaohao(comboBox83, shitiming);
             tianjiaxiaohao(comboBox82, jianzhuxiaohao);
             tianjiaxiaohao(comboBox81, jianzhuxiaohao);
             tianjiaxiaohao(comboBox80, jianzhuxiaohao);
@@ -452,7 +452,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox99, duikouzhuanye);
             groupBox37.Text = "建筑消耗";
             groupBox38.Text = "维护消耗";
-            tianjiaxiaohao(comboBox35, jianzhushititiing);
+            tianjiaxiaohao(comboBox35, shitiming);
             tianjiaxiaohao(comboBox34, jianzhuxiaohao);
             tianjiaxiaohao(comboBox33, jianzhuxiaohao);
             tianjiaxiaohao(comboBox32, jianzhuxiaohao);
@@ -472,7 +472,7 @@ namespace 多窗口1
             tianjiaxiaohao(comboBox101, duikouzhuanye);
             groupBox39.Text = "建筑消耗";
             groupBox40.Text = "维护消耗";
-            tianjiaxiaohao(comboBox20, jianzhushititiing);
+            tianjiaxiaohao(comboBox20, shitiming);
             tianjiaxiaohao(comboBox21, jianzhuxiaohao);
             tianjiaxiaohao(comboBox22, jianzhuxiaohao);
             tianjiaxiaohao(comboBox23, jianzhuxiaohao);
@@ -523,7 +523,7 @@ namespace 多窗口1
         /// duikouzhuanye2 runs parallel to duikouzhuanye in the same way and must be at least as
         /// long. The result is null when nothing matches.
         /// </summary>
-        private string duiyouzhuanye(string aaa)
+        private string duikouzhuanye3(string aaa)
         {
             string fanhuizhi = null;
             for (int i = 0; i < duikouzhuanye.Length; i++)
@@ -557,14 +557,14 @@ namespace 多窗口1
             // The amount is scaled by 10, so "1" is written as a consumption_amount of 10.
             double.TryParse(aaa[6], out chanliang1);
             if (chanliang1 < 0) chanliang1 = 0;
-            string shanchu = "'consumption_resource_type', \""+cailiaoleixing(aaa[5])+"\"," +Environment.NewLine+
+            string xiaohao = "'consumption_resource_type', \""+cailiaoleixing(aaa[5])+"\"," +Environment.NewLine+
                                 "'consumption_amount'," +(chanliang1*10)+ ","+ Environment.NewLine;
 
             string[] jianzao = { aaa[9], aaa[10], aaa[11], aaa[12], aaa[13], aaa[14] };//建造
             string[] weihu = { aaa[15], aaa[16], aaa[17], aaa[18], aaa[19], aaa[20] };//维护
             // The template name is aaa[0] plus a fixed suffix, so each caller's own aaa[0] keeps
             // the eight factories' names distinct within one output. shitifenlei, jianzhufenlei3
-            // and duiyouzhuanye return null on no match. Concatenation turns that null into
+            // and duikouzhuanye3 return null on no match. Concatenation turns that null into
             // nothing, so an unmatched entity drops its three lines and an unmatched category or
             // specialist gives an empty quoted value. Storage, build points, power, worker count
             // and shifts are the same for every factory.
@@ -577,7 +577,7 @@ namespace 多窗口1
 "\t'pin_rollover_hint_xbox', T{ 739118226324, --[[ModItemBuildingTemplate 0MFactory1 pin_rollover_hint_xbox]] \" <image UI/PS4/Cross.tga> View\"}," + Environment.NewLine +
 jianzaoxiaohao(jianzao) + weihuxiaohao2(weihu) +
 shitifenlei(aaa[3]) +
-shanchu +
+xiaohao +
 chanliang + //日产量
 "\t'build_points', 7000," + Environment.NewLine +
 "\t'require_prefab', true," + Environment.NewLine +
@@ -596,7 +596,7 @@ chanliang + //日产量
 "\t'enabled_shift_2', false," + Environment.NewLine +
 "\t'enabled_shift_3', false," + Environment.NewLine +
 "\t'max_workers', 3," + Environment.NewLine +
-"\t'specialist', \""+duiyouzhuanye(aaa[8]) + "\"," + Environment.NewLine +
+"\t'specialist', \""+duikouzhuanye3(aaa[8]) + "\"," + Environment.NewLine +
 "})," + Environment.NewLine;
         }
         /// <summary>
@@ -620,7 +620,7 @@ chanliang + //日产量
             if (textBox118.Text != string.Empty)
                 fanhuizhi = fanhuizhi + lingjian();
             if (textBox58.Text != string.Empty)
-                fanhuizhi = fanhuizhi + suoliao();
+                fanhuizhi = fanhuizhi + suliao();
             if (textBox39.Text != string.Empty)
                 fanhuizhi = fanhuizhi + ranliao();
             return fanhuizhi;
@@ -1014,7 +1014,7 @@ chanliang + //日产量
         /// Same layout as shuini, for the seventh panel. It is gated on textBox58 in
         /// shengchengziyuan.
         /// </summary>
-        private string suoliao()
+        private string suliao()
         {
             string[] aaa = new string[30];
             aaa[0] = "suliaodfa";

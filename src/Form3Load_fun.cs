@@ -240,7 +240,7 @@ namespace 多窗口1
             return false;
         }
         /// <summary>
-        /// Maps an upkeep label to the identifier at the same index in xiaohaoduiy. Returns null
+        /// Maps an upkeep label to the identifier at the same index in xiaohaoduiying. Returns null
         /// when no label matches.
         /// </summary>
         string cailiaoleixing(string aaa)
@@ -249,7 +249,7 @@ namespace 多窗口1
             {
                 if (weihuxiaohao[a] == aaa)
                 {
-                    return xiaohaoduiy[a];
+                    return xiaohaoduiying[a];
                 }
             }
             return null;
@@ -266,11 +266,11 @@ namespace 多窗口1
                 {
                     if (a == 3)
                     {
-                        return xiaohaoduiy[2];
+                        return xiaohaoduiying[2];
                     }
                     else
                     {
-                        return xiaohaoduiy[a];
+                        return xiaohaoduiying[a];
                     }
                 }
             }
@@ -311,7 +311,7 @@ namespace 多窗口1
         /// Only these three labels count as utility consumption; every other label is an upkeep
         /// resource.
         /// </summary>
-        bool ddianyanshui(string aaa)
+        bool shidianyanshui(string aaa)
         {
             if (aaa == "电" || aaa == "氧" || aaa == "水")
             {
@@ -333,7 +333,7 @@ namespace 多窗口1
             if (d > 0)
             {
                 double d2 = d * 1000;
-                if (ddianyanshui(aaa[0]))
+                if (shidianyanshui(aaa[0]))
                 {
                     backstr = backstr + "'" + cailiaoleixing(aaa[0]) + "_consumption'," + d2.ToString() + "," + "\r\n";
                 }
@@ -347,7 +347,7 @@ namespace 多窗口1
             if (d > 0)
             {
                 double d2 = d * 1000;
-                if (ddianyanshui(aaa[2]))
+                if (shidianyanshui(aaa[2]))
                 {
                     backstr = backstr + "'" + cailiaoleixing(aaa[2]) + "_consumption'," + d2.ToString() + "," + "\r\n";
                 }
@@ -361,7 +361,7 @@ namespace 多窗口1
             if (d > 0)
             {
                 double d2 = d * 1000;
-                if (ddianyanshui(aaa[4]))
+                if (shidianyanshui(aaa[4]))
                 {
                     backstr = backstr + "'" + cailiaoleixing(aaa[4]) + "_consumption'," + d2.ToString() + "," + "\r\n";
                 }
