@@ -439,23 +439,23 @@ namespace 多窗口1
             // oxygen, power, water.
             if (textBox28.Text != string.Empty)
             {
-                string[] sjje = new string[] { bbb[25], bbb[26], bbb[27], bbb[28], bbb[29], bbb[30] };
-                string aaa = jianzaoxiaohao(sjje);
-                string[] whxh = new string[] { bbb[31], bbb[32], bbb[33], bbb[34], bbb[35], bbb[36] };
-                string bbb2 = weihuxiaohao2(whxh);
+                string[] jianzao = new string[] { bbb[25], bbb[26], bbb[27], bbb[28], bbb[29], bbb[30] };
+                string jianzaostr = jianzaoxiaohao(jianzao);
+                string[] weihu = new string[] { bbb[31], bbb[32], bbb[33], bbb[34], bbb[35], bbb[36] };
+                string weihustr = weihuxiaohao2(weihu);
                 double d = 0;
                 // Unparsable output counts as 0 and negatives are raised to 0. The value is scaled
                 // by 1000, so 50 becomes 'air_production', 50000.
                 double.TryParse(bbb[24], out d);
                 if (d < 0) d = 0;
-                string aaachuchan = "'air_production', " + (d * 1000).ToString() + "," + "\r\n";
+                string chuchanstr = "'air_production', " + (d * 1000).ToString() + "," + "\r\n";
                 backstr = backstr + "PlaceObj('ModItemBuildingTemplate', {" + "\r\n";
                 backstr = backstr + "'name', \"0MOXIE1\"," + "\r\n";
                 backstr = backstr + "'template_class', \"MOXIE\"," + "\r\n";
                 backstr = backstr + "'pin_rollover_context', \"air\"," + "\r\n";
                 backstr = backstr + "'pin_rollover_hint', T{ 192245591072, --[[ModItemBuildingTemplate 0MOXIE1 pin_rollover_hint]] \" <image UI/Infopanel/left_click.tga 1400> Select\"}," + "\r\n";
                 backstr = backstr + "'pin_rollover_hint_xbox', T{ 197964865494, --[[ModItemBuildingTemplate 0MOXIE1 pin_rollover_hint_xbox]] \" <image UI/PS4/Cross.tga> View\"}," + "\r\n";
-                backstr = backstr + aaa + bbb2 + aaachuchan;
+                backstr = backstr + jianzaostr + weihustr + chuchanstr;
                 backstr = backstr + "'build_points', 1500," + "\r\n";
                 backstr = backstr + "'is_tall', true," + "\r\n";
                 backstr = backstr + "'dome_forbidden', true," + "\r\n";
@@ -478,21 +478,21 @@ namespace 多窗口1
             }
             if (textBox9.Text != string.Empty)
             {
-                string[] sjje = new string[] { bbb[5], bbb[6], bbb[7], bbb[8], bbb[9], bbb[10] };
-                string aaa = jianzaoxiaohao(sjje);
-                string[] whxh = new string[] { bbb[11], bbb[12], bbb[13], bbb[14], bbb[15], bbb[16] };
-                string bbb2 = weihuxiaohao2(whxh);
+                string[] jianzao = new string[] { bbb[5], bbb[6], bbb[7], bbb[8], bbb[9], bbb[10] };
+                string jianzaostr = jianzaoxiaohao(jianzao);
+                string[] weihu = new string[] { bbb[11], bbb[12], bbb[13], bbb[14], bbb[15], bbb[16] };
+                string weihustr = weihuxiaohao2(weihu);
                 double d = 0;
                 double.TryParse(bbb[4], out d);
                 if (d < 0) d = 0;
-                string aaachuchan = "'electricity_production', " + (d * 1000).ToString() + "," + "\r\n";
+                string chuchanstr = "'electricity_production', " + (d * 1000).ToString() + "," + "\r\n";
                 backstr = backstr + "PlaceObj('ModItemBuildingTemplate', {" + "\r\n";
                 backstr = backstr + "'name', \"0StirlingGenerator1\"," + "\r\n";
                 backstr = backstr + "'template_class', \"StirlingGenerator\"," + "\r\n";
                 backstr = backstr + "'pin_rollover_context', \"electricity\"," + "\r\n";
                 backstr = backstr + "'pin_rollover_hint', T{ 877344222465, --[[ModItemBuildingTemplate 0StirlingGenerator1 pin_rollover_hint]] \" <image UI/Infopanel/left_click.tga 1400> Select\"}," + "\r\n";
                 backstr = backstr + "'pin_rollover_hint_xbox', T{ 773982434587, --[[ModItemBuildingTemplate 0StirlingGenerator1 pin_rollover_hint_xbox]] \"<image UI/PS4/Cross.tga> View\"}," + "\r\n";
-                backstr = backstr + aaa + bbb2 + aaachuchan;
+                backstr = backstr + jianzaostr + weihustr + chuchanstr;
                 backstr = backstr + "'build_points', 1000," + "\r\n";
                 backstr = backstr + "'require_prefab', true," + "\r\n";
                 backstr = backstr + "'display_name', T{ 634922793748, --[[ModItemBuildingTemplate 0StirlingGenerator1 display_name]] \"<color 0 255 0>" + bbb[1] + "</color>" + "\"}," + "\r\n";
@@ -516,14 +516,14 @@ namespace 多窗口1
             }
             if (textBox38.Text != string.Empty)
             {
-                string[] sjje = new string[] { bbb[45], bbb[46], bbb[47], bbb[48], bbb[49], bbb[50] };
-                string aaa = jianzaoxiaohao(sjje);
-                string[] whxh = new string[] { bbb[51], bbb[52], bbb[53], bbb[54], bbb[55], bbb[56] };
-                string bbb2 = weihuxiaohao2(whxh);
+                string[] jianzao = new string[] { bbb[45], bbb[46], bbb[47], bbb[48], bbb[49], bbb[50] };
+                string jianzaostr = jianzaoxiaohao(jianzao);
+                string[] weihu = new string[] { bbb[51], bbb[52], bbb[53], bbb[54], bbb[55], bbb[56] };
+                string weihustr = weihuxiaohao2(weihu);
                 double d = 0;
                 double.TryParse(bbb[44], out d);
                 if (d < 0) d = 0;
-                string aaachuchan = "'water_production', " + (d * 1000).ToString() + "," + "\r\n";
+                string chuchanstr = "'water_production', " + (d * 1000).ToString() + "," + "\r\n";
                 backstr = backstr + "PlaceObj('ModItemBuildingTemplate', {" + "\r\n";
                 backstr = backstr + "'name', \"0MoistureVaporator1\"," + "\r\n";
                 backstr = backstr + "'template_class', \"MoistureVaporator\"," + "\r\n";
@@ -546,7 +546,7 @@ namespace 多窗口1
                 backstr = backstr + "'encyclopedia_image', \"UI/Encyclopedia/MoistureVaporator.tga\"," + "\r\n";
                 // In this block, costs, upkeep and output come after the encyclopedia fields. The
                 // other two blocks place them right after the rollover hints.
-                backstr = backstr + aaa + bbb2 + aaachuchan;
+                backstr = backstr + jianzaostr + weihustr + chuchanstr;
                 backstr = backstr + "'label1', \"OutsideBuildings\"," + "\r\n";
                 backstr = backstr + "'label2', \"OutsideBuildingsTargets\"," + "\r\n";
                 backstr = backstr + "'palettes', \"MoistureVaporator\"," + "\r\n";
