@@ -36,12 +36,8 @@ namespace 多窗口1.Tests
                     {
                         Get<TextBox>(d, "shuzhitxt").Text = shuru;
                         Get<Button>(d, "querDing").PerformClick();
-                        d.Close();
                     }
-                    else
-                    {
-                        d.Close();
-                    }
+                    d.Close();
                 }
             };
             dingshiqi.Start();
